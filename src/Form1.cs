@@ -15,6 +15,33 @@ namespace Md5Creator
 {
 	public partial class Form1 : Form
     {
+        private Stopwatch stopWatch = new Stopwatch();
+        private IdentifikatorJezika identifikator = new IdentifikatorJezika();
+
+        // Handed to and from the Shej dialog: its result, the mode (textBox24) and the algorithm (textBox28).
+        public static string MyTextBoxValue1 = "";
+        public static string MyTextBoxValue2 = "";
+        public static string MyTextBoxValue3 = "";
+
+        public Form1(string[] args)
+        {
+            InitializeComponent();
+            // The file host's address prefix, so that a run can point it at another host.
+            label37.Text = Environment.GetEnvironmentVariable("ISOVERIFIER_HOST") ?? label37.Text;
+            enabledisable();
+            enabledisable1();
+            enabledisable2();
+            if (label31.Text + label32.Text + label33.Text != "")
+            {
+                enabledToolStripMenuItem_Click_1(this, EventArgs.Empty);
+            }
+            // A file given on the command line (Explorer's "%1") opens ready to verify.
+            if (args.Length > 0 && File.Exists(args[0]))
+            {
+                otvorifajl(args[0]);
+            }
+        }
+
         private void GenerateHashButton_Click(object sender, EventArgs e)
 		{
             try
