@@ -73,11 +73,14 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 File.WriteAllText(Path.Combine(Served, f.Key), f.Value);
             if (host == null)
             {
-                host = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "filehost.py") + "\" 8743 " + Served) { UseShellExecute = false });
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => host.Kill();
+                var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                host = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "filehost.py") + "\" " + port + " " + Served) { UseShellExecute = false });
                 Thread.Sleep(1000);
+                Environment.SetEnvironmentVariable("ISOVERIFIER_HOST", "http://127.0.0.1:" + port + "/");
             }
-            Environment.SetEnvironmentVariable("ISOVERIFIER_HOST", "http://127.0.0.1:8743/");
             Environment.SetEnvironmentVariable("ISOVERIFIER_STUB_LOG", Opened);
             string bin = Path.Combine(Root, "stubs", "bin");
             if (!Environment.GetEnvironmentVariable("PATH").StartsWith(bin))
