@@ -71,6 +71,28 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
+        public void AbortStopsTheQueueAndSingleIsoGoesBack()
+        {
+            App.Run(app =>
+            {
+                string big = Path.Combine(app.Dir, "big.iso");
+                using (var f = File.Create(big)) f.SetLength(3L << 30);
+                Add(app, big);
+                app.Click("button4");
+                app.Until(() => app.Get<Button>("button3").Visible);
+                app.Click("button3");
+                app.Until(() => !app.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker4").IsBusy);
+                Assert.Single(app.Get<ListView>("listView1").Items);
+                Assert.Empty(app.Get<ListView>("listView2").Items);
+                Assert.True(app.Get<Button>("button4").Enabled);
+
+                app.Click("button7");
+                Assert.True(app.Get<TextBox>("FileTextBox").Visible);
+                Assert.False(app.Get<ListView>("listView1").Visible);
+            });
+        }
+
+        [Fact]
         public void ResultMenuCopiesTheTableAndItsStatesFollowTheCounts()
         {
             App.Run(app =>

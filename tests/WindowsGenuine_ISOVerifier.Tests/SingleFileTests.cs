@@ -61,6 +61,28 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
+        public void ResultMenusCopyTheNameTheHashesAndAll()
+        {
+            App.Run(app =>
+            {
+                app.Open("contextMenuStrip3");
+                Assert.False(app.Get<ToolStripMenuItem>("coppyToolStripMenuItem").Enabled);
+                app.Get<ContextMenuStrip>("contextMenuStrip3").Close();
+
+                app.Choose(app.File1("en_windows_10_x64_dvd.iso", ""));
+                app.Verify("GenerateHashButton1");
+                app.Open("contextMenuStrip3");
+                app.Get<ContextMenuStrip>("contextMenuStrip3").Close();
+                app.Click("coppyToolStripMenuItem");
+                Assert.Equal(Sha256Empty, Clipboard.GetText());
+                app.Click("copyFileNameToolStripMenuItem");
+                Assert.Equal("File Name: en_windows_10_x64_dvd.iso", Clipboard.GetText());
+                app.Click("copyHashToolStripMenuItem");
+                Assert.Equal("SHA1: " + Sha1Empty, Clipboard.GetText());
+            });
+        }
+
+        [Fact]
         public void UnlistedFileIsNotGenuineAndDeleteClearsIt()
         {
             App.Run(app =>
