@@ -368,8 +368,8 @@ namespace Md5Creator
 
         // ---------- SHA-1 single check
         /// <summary>
-        /// Runs the SHA-1 chain in the order BackgroundWorker3_RunWorkerCompleted uses, then ends on
-        /// the result screen of the SHA-256 check.
+        /// Looks the SHA-1 hash up as BackgroundWorker3_RunWorkerCompleted does (its empty twins
+        /// Hash1.. aside), then ends on the result screen of the SHA-256 check.
         /// </summary>
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -382,89 +382,8 @@ namespace Md5Creator
                 }
                 txtSHA1HashData.Text = sb.ToString();
                 Hashonline1();
-                Hash1();
                 HashSHA1();
                 sha1sha256();
-                Hash1a();
-                Hash2();
-                Hash2a();
-                Hash3();
-                Hash4();
-                Hash5();
-                Hash5a();
-                Hash6();
-                Hash7();
-                Hash8();
-                Hash8a();
-                Hash9();
-                Hash10();
-                Hash10a();
-                Hash11();
-                Hash12();
-                Hash13();
-                Hash14();
-                Hash14a();
-                Hash15();
-                Hash16();
-                Hash17();
-                Hash18();
-                Hash18a();
-                Hash19();
-                Hash20();
-                Hash20a();
-                Hash21();
-                Hash22();
-                Hash22a();
-                Hash23();
-                Hash24();
-                Hash25();
-                Hash25a();
-                Hash26();
-                Hash27();
-                Hash28();
-                Hash28a();
-                Hash29();
-                Hash30();
-                Hash30a();
-                Hash31();
-                Hash32();
-                Hash33();
-                Hash33a();
-                Hash34();
-                Hash35();
-                Hash35a();
-                Hash36();
-                Hash37();
-                Hash38();
-                Hash38a();
-                Hash39();
-                Hash40();
-                Hash40a();
-                Hash41();
-                Hash42();
-                Hash42a();
-                Hash43();
-                Hash44();
-                Hash45();
-                Hash45a();
-                Hash46();
-                Hash47();
-                Hash48();
-                Hash48a();
-                Hash49();
-                Hash50();
-                Hash50a();
-                Hash51();
-                Hash52();
-                Hash52a();
-                Hash53();
-                Hash53a();
-                Hash54();
-                dodatak();
-                dodatak1();
-                dodatak2();
-                dodatak2a();
-                dodatak2b();
             }
             BackgroundWorker2_RunWorkerCompleted(sender, e);
             if (!e.Cancelled)
