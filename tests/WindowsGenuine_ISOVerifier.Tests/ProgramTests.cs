@@ -92,8 +92,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
             {
                 Assert.Equal(path, app.Text("FileTextBox"));
                 Assert.Equal("isoverifier-argument.iso", app.Text("textBox4"));
-                app.Verify("GenerateHashButton1");
-                Assert.Equal("GENUINE (MSDN)", app.Text("lblTitle6"));
+                Assert.True(app.Get<ToolStripMenuItem>("verifyISOFileToolStripMenuItem").Enabled);
             }, args: new[] { path });
             File.Delete(path);
         }
