@@ -15,7 +15,7 @@ namespace Md5Creator
         // The hash base that Downloadsha256 saves and searchsha256 / searchsha256a read.
         private readonly string baza = Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys";
 
-        // Where the file host serves the base and the version of the newest program.
+        // Where the file host serves the base, the newest version number and the new program.
         private const string bazaId = "drive.google.com/uc?export=download&id=FILE_ID_PLACEHOLDER";
         private const string verzijaId = "drive.google.com/uc?export=download&id=VERSION_ID_PLACEHOLDER";
         private const string programId = "drive.google.com/uc?export=download&id=PROGRAM_ID_PLACEHOLDER";
