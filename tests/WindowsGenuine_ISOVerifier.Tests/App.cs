@@ -20,6 +20,10 @@ namespace WindowsGenuine_ISOVerifier.Tests
     /// </summary>
     internal sealed class App
     {
+        // The hashes of an empty file, listed in the sample base as en_windows_10_x64_dvd.iso.
+        public const string Sha1Empty = "DA39A3EE5E6B4B0D3255BFEF95601890AFD80709";
+        public const string Sha256Empty = "E3B0C44298FC1C149AFBF4C8996FB92427AE41E4649B934CA495991B7852B855";
+
         public static readonly string Root = FindRoot();
         public static readonly string Served = Path.Combine(Path.GetTempPath(), "isoverifier-served");
         public static readonly string Opened = Path.Combine(Path.GetTempPath(), "isoverifier-opened.log");

@@ -7,9 +7,6 @@ namespace WindowsGenuine_ISOVerifier.Tests
 {
     public class MultipleFileTests
     {
-        private const string Sha1Empty = "DA39A3EE5E6B4B0D3255BFEF95601890AFD80709";
-        private const string Sha256Empty = "E3B0C44298FC1C149AFBF4C8996FB92427AE41E4649B934CA495991B7852B855";
-
         /// <summary>Switches to the multiple-file screen and adds the files with File > Open.</summary>
         private static void Add(App app, params string[] files)
         {
@@ -59,7 +56,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Queue(app);
                 var rows = app.Get<ListView>("listView2").Items;
                 Assert.Equal(2, rows.Count);
-                Assert.Equal(new[] { Sha256Empty + "  SHA1: " + Sha1Empty, "MSDN File Name: en_windows_10_x64_dvd.iso", app.Dir, "0.00 KB", "en_windows_10_x64_dvd.iso", ".iso" }, Row(rows[0]));
+                Assert.Equal(new[] { App.Sha256Empty + "  SHA1: " + App.Sha1Empty, "MSDN File Name: en_windows_10_x64_dvd.iso", app.Dir, "0.00 KB", "en_windows_10_x64_dvd.iso", ".iso" }, Row(rows[0]));
                 Assert.Equal(5, rows[0].ImageIndex);
                 Assert.Equal("Hash is not found in base!", rows[1].SubItems[1].Text);
                 Assert.Equal(6, rows[1].ImageIndex);

@@ -7,9 +7,6 @@ namespace WindowsGenuine_ISOVerifier.Tests
 {
     public class SingleFileTests
     {
-        private const string Sha1Empty = "DA39A3EE5E6B4B0D3255BFEF95601890AFD80709";
-        private const string Sha256Empty = "E3B0C44298FC1C149AFBF4C8996FB92427AE41E4649B934CA495991B7852B855";
-
         [Fact]
         public void ChoosingAFileFillsTheScreen()
         {
@@ -31,11 +28,11 @@ namespace WindowsGenuine_ISOVerifier.Tests
             {
                 app.Choose(app.File1("en_windows_10_x64_dvd.iso", ""));
                 app.Verify("GenerateHashButton1");
-                Assert.Equal(Sha256Empty, app.Text("txtSHA1HashData"));
+                Assert.Equal(App.Sha256Empty, app.Text("txtSHA1HashData"));
                 Assert.Equal("GENUINE (MSDN)", app.Text("lblTitle6"));
                 Assert.True(app.Get<Label>("lblTitle6").Visible);
                 var lines = app.Get<TextBox>("textBox1").Lines;
-                Assert.Equal(new[] { "MSDN File Name: en_windows_10_x64_dvd.iso", "SHA1: " + Sha1Empty }, lines);
+                Assert.Equal(new[] { "MSDN File Name: en_windows_10_x64_dvd.iso", "SHA1: " + App.Sha1Empty }, lines);
                 Assert.NotNull(app.Get<PictureBox>("pictureBox12").Image);
                 Assert.False(File.Exists(App.Base));
             });
@@ -74,11 +71,11 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 app.Open("contextMenuStrip3");
                 app.Get<ContextMenuStrip>("contextMenuStrip3").Close();
                 app.Click("coppyToolStripMenuItem");
-                Assert.Equal(Sha256Empty, Clipboard.GetText());
+                Assert.Equal(App.Sha256Empty, Clipboard.GetText());
                 app.Click("copyFileNameToolStripMenuItem");
                 Assert.Equal("File Name: en_windows_10_x64_dvd.iso", Clipboard.GetText());
                 app.Click("copyHashToolStripMenuItem");
-                Assert.Equal("SHA1: " + Sha1Empty, Clipboard.GetText());
+                Assert.Equal("SHA1: " + App.Sha1Empty, Clipboard.GetText());
             });
         }
 
@@ -157,13 +154,13 @@ namespace WindowsGenuine_ISOVerifier.Tests
             App.Run(app =>
             {
                 // One line: the result followed by the hash; the other hash stands on its own line.
-                File.WriteAllText(App.Base, "MSFT File Name: en_windows_server_2019_x64_dvd.iso " + Sha256Empty + "\n" +
-                    "MSFT File Name: en_windows_server_2019_x64_dvd.iso " + Sha1Empty + "\n");
+                File.WriteAllText(App.Base, "MSFT File Name: en_windows_server_2019_x64_dvd.iso " + App.Sha256Empty + "\n" +
+                    "MSFT File Name: en_windows_server_2019_x64_dvd.iso " + App.Sha1Empty + "\n");
                 app.Choose(app.File1("a.iso", ""));
                 app.Verify("GenerateHashButton1");
                 var lines = app.Get<TextBox>("textBox1").Lines;
                 Assert.Equal("MSDN File Name: en_windows_server_2019_x64_dvd.iso", lines[0].TrimEnd());
-                Assert.Equal("SHA1: " + Sha1Empty, lines[1]);
+                Assert.Equal("SHA1: " + App.Sha1Empty, lines[1]);
             }, served: new Dictionary<string, string> { ["FILE_ID_PLACEHOLDER"] = "" });
         }
     }
