@@ -175,12 +175,27 @@ namespace WindowsGenuine_ISOVerifier.Tests
             else ((ToolStripItem)item).PerformClick();
         }
 
-        /// <summary>Opens a context menu as a right click does, so that its Opening handler runs.</summary>
+        /// <summary>
+        /// Opens a context menu as a right click on its control does (WM_CONTEXTMENU), so that its
+        /// Opening handler runs. Under Mono a menu of the control's own (field context_menu) would
+        /// open in its place.
+        /// </summary>
         public void Open(string menu)
         {
             var strip = Get<ContextMenuStrip>(menu);
-            strip.Show(Form, 10, 10);
+            Control owner = All(Form).First(c => c.ContextMenuStrip == strip);
+            object own = typeof(Control).GetField("context_menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            if (own != null) throw new InvalidOperationException(owner.Name + " opens a menu of its own, not " + menu);
+            var rightClick = Message.Create(owner.Handle, 0x7B, owner.Handle, (IntPtr)(-1));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { rightClick });
             Pump(100);
+            if (!strip.Visible) throw new InvalidOperationException(menu + " did not open on " + owner.Name);
+        }
+
+        /// <summary>The control and all the controls inside it.</summary>
+        public static IEnumerable<Control> All(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         public void Pump(int ms)

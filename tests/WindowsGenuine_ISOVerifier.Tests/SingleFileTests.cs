@@ -72,6 +72,8 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 app.Get<ContextMenuStrip>("contextMenuStrip3").Close();
                 app.Click("coppyToolStripMenuItem");
                 Assert.Equal(App.Sha256Empty, Clipboard.GetText());
+                app.Open("contextMenuStrip4");
+                app.Get<ContextMenuStrip>("contextMenuStrip4").Close();
                 app.Click("copyFileNameToolStripMenuItem");
                 Assert.Equal("File Name: en_windows_10_x64_dvd.iso", Clipboard.GetText());
                 app.Click("copyHashToolStripMenuItem");
