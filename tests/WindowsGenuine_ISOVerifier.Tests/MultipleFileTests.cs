@@ -81,7 +81,10 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 app.Until(() => !app.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker4").IsBusy);
                 Assert.Single(app.Get<ListView>("listView1").Items);
                 Assert.Empty(app.Get<ListView>("listView2").Items);
-                Assert.True(app.Get<Button>("button4").Enabled);
+                // Verify stays reachable: no other shown control lies over it.
+                var verify = app.Get<Button>("button4");
+                Assert.True(verify.Visible && verify.Enabled);
+                Assert.DoesNotContain(App.All(app.Form), c => c != verify && c.Visible && c.Parent.RectangleToScreen(c.Bounds).IntersectsWith(app.Form.RectangleToScreen(verify.Bounds)));
 
                 app.Click("button7");
                 Assert.True(app.Get<TextBox>("FileTextBox").Visible);
