@@ -192,7 +192,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
             if (!strip.Visible) throw new InvalidOperationException(menu + " did not open on " + owner.Name);
         }
 
-        /// <summary>The control and all the controls inside it.</summary>
+        /// <summary>All the controls inside the control, at any depth.</summary>
         public static IEnumerable<Control> All(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
