@@ -1191,15 +1191,15 @@ namespace Md5Creator
         }
         private void Completed256(object sender, AsyncCompletedEventArgs e)
         {
-            if (new FileInfo(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0)
+            if (e.Error != null || new FileInfo(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0)
             {
                 if (File.Exists(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys"))
                 {
                     File.Delete(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
-                    enable();
-                    progressBarEx2.Visible = false;
-                    Downloadsha256a();
                 }
+                enable();
+                progressBarEx2.Visible = false;
+                Downloadsha256a();
                 return;
             }
             if (new FileInfo(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length > 0)

@@ -55,14 +55,14 @@ namespace Md5Creator
 
         private void Completed256a(object sender, AsyncCompletedEventArgs e)
         {
-            if (new FileInfo(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys").Length == 0)
+            if (e.Error != null || new FileInfo(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys").Length == 0)
             {
                 if (File.Exists(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys"))
                 {
                     File.Delete(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys");
-                    enable();
-                    progressBarEx2.Visible = false;
                 }
+                enable();
+                progressBarEx2.Visible = false;
                 return;
             }
 
