@@ -235,6 +235,12 @@ namespace Md5Creator
             object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) return;
+            if (e.Error != null)
+            {
+                button1_Click(sender, e);
+                MessageBox.Show(e.Error.Message, "Windows and Office Genuine ISO Verifier", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             StringBuilder result = new StringBuilder();
             label3.Visible = false;
             label4.Text = "";

@@ -430,6 +430,12 @@ namespace Md5Creator
                 // Nothing to do here.
                 return;
             }
+            if (e.Error != null)
+            {
+                this.Button3_Click_1(sender, e);
+                MessageBox.Show(e.Error.Message, "Windows and Office Genuine ISO Verifier", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             var sb = new StringBuilder();
 

@@ -369,6 +369,12 @@ namespace Md5Creator
             {
                 return;
             }
+            if (e.Error != null)
+            {
+                Button3_Click_1(sender, e);
+                MessageBox.Show(e.Error.Message, "Windows and Office Genuine ISO Verifier", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Each byte becomes two uppercase hex digits, so a 32-byte SHA-256 digest becomes a
             // 64-character string.
             StringBuilder sb = new StringBuilder(); // convert bytes to readable format

@@ -373,7 +373,7 @@ namespace Md5Creator
         /// </summary>
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 StringBuilder sb = new StringBuilder();
                 foreach (byte b in (byte[])e.Result)
@@ -386,7 +386,7 @@ namespace Md5Creator
                 sha1sha256();
             }
             BackgroundWorker2_RunWorkerCompleted(sender, e);
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 this.Text = "Successfully verified...100% \\SHA-1-Done! \\Comparison-Done!";
             }

@@ -1,6 +1,9 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Md5Creator;
 using Xunit;
 
 namespace WindowsGenuine_ISOVerifier.Tests
@@ -89,6 +92,28 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 app.Click("button7");
                 Assert.True(app.Get<TextBox>("FileTextBox").Visible);
                 Assert.False(app.Get<ListView>("listView1").Visible);
+            });
+        }
+
+        [Fact]
+        public void UnreadableQueuedFileIsReportedAndTheQueueStops()
+        {
+            App.Run(app =>
+            {
+                string path = app.File1("gone.iso", "x");
+                Add(app, path);
+                File.Delete(path);
+                foreach (bool sha1 in new[] { false, true })
+                {
+                    app.Get<RadioButton>("radioButton1").Checked = sha1;
+                    int shown = app.Messages.Count;
+                    app.Click("button4");
+                    app.Until(() => app.Messages.Count > shown);
+                    Assert.Contains("gone.iso", app.Messages.Last());
+                    Assert.True(app.Get<Button>("button4").Enabled);
+                    Assert.True(app.Form.ControlBox);
+                    Assert.Single(app.Get<ListView>("listView1").Items);
+                }
             });
         }
 

@@ -1,6 +1,10 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Md5Creator;
 using Xunit;
 
 namespace WindowsGenuine_ISOVerifier.Tests
@@ -109,6 +113,28 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 app.Until(() => app.Messages.Count > 0);
                 Assert.Equal("Please find path to the file!", app.Messages[0]);
                 Assert.False(app.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker2").IsBusy);
+            });
+        }
+
+        [Fact]
+        public void UnreadableFileIsReportedAndTheScreenComesBack()
+        {
+            App.Run(app =>
+            {
+                string path = app.File1("gone.iso", "x");
+                app.Choose(path);
+                File.Delete(path);
+                foreach (string verify in new[] { "GenerateHashButton1", "GenerateHashButton" })
+                {
+                    if (verify == "GenerateHashButton") app.Click("verifyUsingSHA1ToolStripMenuItem");
+                    int shown = app.Messages.Count;
+                    app.Click(verify);
+                    app.Until(() => app.Messages.Count > shown);
+                    Assert.Contains("gone.iso", app.Messages.Last());
+                    Assert.True(app.Get<Button>(verify).Enabled);
+                    Assert.True(app.Form.ControlBox);
+                    Assert.Equal("Delete", app.Text("btnClear"));
+                }
             });
         }
 
