@@ -182,7 +182,7 @@ namespace Md5Creator
                     }
 
                     // Estimate remaining time
-                    double fraction = (double)done / length;
+                    double fraction = length > 0 ? (double)done / length : 1;
                     TimeSpan remaining = TimeSpan.Zero;
                     if (fraction > 0)
                     {

@@ -358,7 +358,7 @@ namespace Md5Creator
 
                     // This is the fraction read so far, not the fraction hashed, because the read
                     // runs one block ahead.
-                    double percentage = (double)bytesProcessed / length;
+                    double percentage = length > 0 ? (double)bytesProcessed / length : 1;
                     TimeSpan estimatedRemaining = TimeSpan.Zero;
                     // The remaining time is the elapsed time scaled up to the whole file, minus
                     // the time already spent. Example: 25% done after 10 s gives 10 / 0.25 = 40 s

@@ -290,7 +290,7 @@ namespace Md5Creator
 
                         // CALC elapsed time and ETA
 
-                        double progress = (double)current_read_position / size;
+                        double progress = size > 0 ? (double)current_read_position / size : 1;
                         TimeSpan ETA = TimeSpan.Zero;
                         if (progress > 0)
                         {

@@ -385,7 +385,7 @@ namespace Md5Creator
                     else
                         sha1.TransformBlock(previousBuffer, 0, previousRead, previousBuffer, 0);
 
-                    double fraction = (double)totalRead / (double)length;
+                    double fraction = length > 0L ? (double)totalRead / (double)length : 1d;
                     TimeSpan remaining = TimeSpan.Zero;
                     if (fraction > 0d)
                     {

@@ -71,6 +71,22 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
+        public void EmptyFileIsReadToTheEndWithBothAlgorithms()
+        {
+            foreach (bool sha1 in new[] { false, true })
+            {
+                App.Run(app =>
+                {
+                    app.Click("button6");
+                    app.Get<RadioButton>("radioButton1").Checked = sha1;
+                    Add(app, app.File1("en_windows_10_x64_dvd.iso", ""));
+                    Queue(app);
+                    Assert.EndsWith("Remaining for current: 00:00:00 -> ", app.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
+                });
+            }
+        }
+
+        [Fact]
         public void AbortStopsTheQueueAndSingleIsoGoesBack()
         {
             App.Run(app =>

@@ -43,6 +43,21 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
+        public void EmptyFileIsReadToTheEndWithBothAlgorithms()
+        {
+            foreach (string verify in new[] { "GenerateHashButton1", "GenerateHashButton" })
+            {
+                App.Run(app =>
+                {
+                    if (verify == "GenerateHashButton") app.Click("verifyUsingSHA1ToolStripMenuItem");
+                    app.Choose(app.File1("en_windows_10_x64_dvd.iso", ""));
+                    app.Verify(verify);
+                    Assert.Equal("Status: 100% - 00:00:00 remaining", app.Text("textBox6"));
+                });
+            }
+        }
+
+        [Fact]
         public void ListedFileIsGenuineWithSha1AndTheBaseIsFetchedAgain()
         {
             App.Run(app =>
