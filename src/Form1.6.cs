@@ -54,6 +54,7 @@ namespace Md5Creator
         {
             try
             {
+                listView2.SelectedIndices.Clear();
                 if (radioButton1.Checked)
                 {
                     // For each matching row the builder is rebuilt from every row selected so far
@@ -119,6 +120,7 @@ namespace Md5Creator
         {
             try
             {
+                listView2.SelectedIndices.Clear();
                 foreach (ListViewItem li in listView2.Items)
                 {
                     // Deselecting rows found in the base before gathering keeps them out of

@@ -158,6 +158,28 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
+        public void CopiedContentHoldsOnlyItsOwnRows()
+        {
+            App.Run(app =>
+            {
+                Add(app, app.File1("genuine1.iso", ""), app.File1("unknown.iso", "not an image"));
+                Queue(app);
+                var rows = app.Get<ListView>("listView2").Items;
+                rows[1].Selected = true;
+                app.Click("copyAllContentToolStripMenuItem");
+                Assert.Contains("genuine1.iso", Clipboard.GetText());
+                Assert.DoesNotContain("unknown.iso", Clipboard.GetText());
+
+                Add(app, app.File1("genuine2.iso", "x"));
+                Queue(app);
+                rows[2].Selected = true;
+                app.Click("copyAllContentToolStripMenuItem1");
+                Assert.Contains("unknown.iso", Clipboard.GetText());
+                Assert.DoesNotContain("genuine2.iso", Clipboard.GetText());
+            });
+        }
+
+        [Fact]
         public void InputListMenuOpensNotepadAndDeletes()
         {
             App.Run(app =>
