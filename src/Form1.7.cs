@@ -89,9 +89,9 @@ namespace Md5Creator
                         trenutnoFurova = (ukupnaVrednost * ukupnoFurova);
                         int dodatakA = 100 - trenutnoFurova;
                         toolStripProgressBar2.ProgressBarExControl.Maximum = (trenutnoFurova);
-                        // Adds the current item's own progress, scaled down by the item count, to
-                        // the item index.
-                        toolStripProgressBar2.Value = trenutnaVrednost + progressBarEx1.Value / ukupnaVrednost;
+                        // Adds the current item's own progress, scaled to its share, to the value
+                        // reached when the previous item ended.
+                        toolStripProgressBar2.Value = trenutnaVrednost + progressBarEx1.Value * ukupnoFurova / 100;
                         label46.Text = toolStripProgressBar2.Value.ToString() + "%";
                         // From 30 upward the shown percentage adds back the share lost to integer
                         // division, so a full run can read 100%. In the 4-file example that is 96

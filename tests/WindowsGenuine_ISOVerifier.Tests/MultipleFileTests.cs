@@ -200,6 +200,20 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
+        public void OverallProgressGivesEachFileItsShare()
+        {
+            App.Run(app =>
+            {
+                // The last of four files at 100%: each takes 99 / 4 = 24, and three are done.
+                app.Get<TextBox>("textBox34").Text = "72";
+                app.Get<TextBox>("textBox35").Text = "4";
+                app.Get<ProgressBar>("progressBarEx1").Value = 100;
+                typeof(Form1).GetMethod("Timer9_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Form, new object[] { null, EventArgs.Empty });
+                Assert.Equal("100%", app.Text("label46"));
+            });
+        }
+
+        [Fact]
         public void RenameAllGivesTheGenuineFilesTheirNames()
         {
             App.Run(app =>
