@@ -134,11 +134,11 @@ namespace Md5Creator
                 string fajl = Path.GetFileNameWithoutExtension(putanja).ToLower();
 
                 // 1. POKUŠAJ: FORMAT [jezik]_[lokacija] (npr. es_mx je sa _, es-mx je sa -)
-                Match uhvaceno = Regex.Match(fajl, @"([a-z]{2}[-_][a-z]{2,4})");
+                Match uhvaceno = Regex.Match(fajl, @"(?<![a-z])([a-z]{2}[-_][a-z]{2,4})");
 
-                // Only the first language-region-looking run is tried. If it is not in the map,
-                // the word-by-word pass still runs, so a name like "win10_x64_de" can reach "de"
-                // even after a miss here.
+                // Only the first language-region-looking run that starts a word is tried. If it
+                // is not in the map, the word-by-word pass still runs, so a name like
+                // "win10_x64_de" can reach "de" even after a miss here.
                 if (uhvaceno.Success)
                 {
                     // Ovde menjamo samo jedan bit: uvek pretvaramo u crtu

@@ -206,5 +206,18 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Assert.Equal("SHA1: " + App.Sha1Empty, lines[1]);
             }, served: new Dictionary<string, string> { ["FILE_ID_PLACEHOLDER"] = "" });
         }
+
+        [Fact]
+        public void FlagFollowsTheLanguageRegionTagAfterAWord()
+        {
+            App.Run(app =>
+            {
+                File.WriteAllText(App.Base, App.Sha256Empty + "\nMSFT File Name: windows_pt-br_x64.iso\n");
+                app.Choose(app.File1("a.iso", ""));
+                app.Verify("GenerateHashButton1");
+                var flags = (Dictionary<string, Image>)typeof(Form1.IdentifikatorJezika).GetField("zastaveMap", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app.Get<Form1.IdentifikatorJezika>("identifikator"));
+                Assert.Same(flags["pt-br"], app.Get<PictureBox>("pictureBox12").Image);
+            }, served: new Dictionary<string, string> { ["FILE_ID_PLACEHOLDER"] = "" });
+        }
     }
 }
