@@ -784,9 +784,9 @@ namespace Md5Creator
                     deleteselected();
                     if (listBox2.Items.Count > 0)
                     {
-                        // The first listBox2 entry is dropped, not the one for this row, and
-                        // label40 is updated to match.
-                        listBox2.Items.RemoveAt(0);
+                        // This row's hash leaves the not-found list, and label40 is updated to
+                        // match.
+                        listBox2.Items.Remove(item.SubItems[0].Text);
                         label40.Text = listBox2.Items.Count.ToString();
                     }
                     // The new input row takes path, name, size and extension in listView1's column

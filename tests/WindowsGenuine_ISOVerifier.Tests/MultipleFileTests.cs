@@ -238,18 +238,21 @@ namespace WindowsGenuine_ISOVerifier.Tests
             {
                 app.Click("button6");
                 app.Get<RadioButton>("radioButton1").Checked = true;
-                Add(app, app.File1("other.iso", "not an image"));
+                Add(app, app.File1("other.iso", "not an image"), app.File1("another.iso", "not an image either"));
                 Queue(app);
                 var results = app.Get<ListView>("listView2");
-                Assert.Equal(40, results.Items[0].Text.Length);
-                results.Items[0].Selected = true;
+                Assert.Equal(40, results.Items[1].Text.Length);
+                string first = results.Items[0].Text;
+                results.Items[1].Selected = true;
                 app.Open("contextMenuStrip2");
                 Assert.True(app.Get<ToolStripMenuItem>("tryCheckUsingSHA256ToolStripMenuItem").Visible);
                 app.Get<ContextMenuStrip>("contextMenuStrip2").Close();
 
                 app.Click("tryCheckUsingSHA256ToolStripMenuItem");
-                app.Until(() => results.Items.Count == 1 && results.Items[0].Text.Length == 64 && app.Get<ListView>("listView1").Items.Count == 0);
-                Assert.Equal("Hash is not found in base!", results.Items[0].SubItems[1].Text);
+                app.Until(() => results.Items.Count == 2 && results.Items[1].Text.Length == 64 && app.Get<ListView>("listView1").Items.Count == 0);
+                Assert.Equal("Hash is not found in base!", results.Items[1].SubItems[1].Text);
+                // The not-found list keeps the other row's hash and drops the retried one's.
+                Assert.Equal(new object[] { first, results.Items[1].Text }, app.Get<ListBox>("listBox2").Items.Cast<object>());
             });
         }
     }
