@@ -268,9 +268,8 @@ namespace Md5Creator
         }
 
         /// <summary>
-        /// Strips a leading ": " or "- " left over from copying a result line. Replace removes
-        /// every occurrence in the text, not only the first. Setting Text raises this handler
-        /// again, which then finds no prefix and stops.
+        /// Strips a leading ": " or "- " left over from copying a result line. Setting Text raises
+        /// this handler again, which then finds no prefix and stops.
         /// </summary>
         private void TextBox10_TextChanged(object sender, EventArgs e)
         {
@@ -283,7 +282,7 @@ namespace Md5Creator
                 }
                 if (textBox10.Text.StartsWith("- "))
                 {
-                    textBox10.Text = textBox10.Text.Replace("- ", "");//!
+                    textBox10.Text = textBox10.Text.Substring(2);//!
                 }
             }
             catch { }
