@@ -38,10 +38,8 @@ namespace Md5Creator
                         sb.Append(item.ToString());
                         sb.AppendLine();
                     }
-                    // Drops the last character of the final line break. On Windows AppendLine
-                    // writes "\r\n", so this removes only the "\n" and the copied text still ends
-                    // with a stray "\r".
-                    sb.Remove(sb.Length - 1, 1);
+                    // Drops the final line break.
+                    sb.Remove(sb.Length - Environment.NewLine.Length, Environment.NewLine.Length);
                     Clipboard.SetData(DataFormats.Text, sb.ToString());
                 }
             }
@@ -200,9 +198,8 @@ namespace Md5Creator
                         sb.Append(item.ToString());
                         sb.AppendLine();
                     }
-                    // Same trim as the SHA-1 list: only the "\n" of the final "\r\n" is removed,
-                    // so the clipboard text keeps a trailing "\r".
-                    sb.Remove(sb.Length - 1, 1);
+                    // Same trim as the SHA-1 list.
+                    sb.Remove(sb.Length - Environment.NewLine.Length, Environment.NewLine.Length);
                     Clipboard.SetData(DataFormats.Text, sb.ToString());
                 }
             }

@@ -723,8 +723,8 @@ namespace Md5Creator
                 deleteiso.Enabled = true;
                 newVersionToolStripMenuItem.Enabled = true;
                 checkForTheLatestVersionToolStripMenuItem.Enabled = true;
-                verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+                verifyUsingSHA1ToolStripMenuItem.Enabled = true;
+                verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
                 radioButton1.Checked = false;
                 radioButton2.Checked = true;
                 radioButton1.Visible = true;
