@@ -786,10 +786,11 @@ namespace Md5Creator
                         listBox2.Items.Remove(item.SubItems[0].Text);
                         label40.Text = listBox2.Items.Count.ToString();
                     }
-                    // The new input row takes path, name, size and extension in listView1's column
-                    // order. This is the same order ListView1_DoubleClick reads back from indices
-                    // 0 to 3.
-                    ListViewItem itemi = new ListViewItem(new string[] { (item.SubItems[2].Text), (item.SubItems[4].Text), (item.SubItems[3].Text), (item.SubItems[5].Text) });
+                    // The new input row takes path, name, size, extension, size in GB and creation
+                    // time in listView1's column order. This is the same order ListView1_DoubleClick
+                    // reads back from indices 0 to 5.
+                    FileInfo fajl = new FileInfo(FileTextBox.Text);
+                    ListViewItem itemi = new ListViewItem(new string[] { (item.SubItems[2].Text), (item.SubItems[4].Text), (item.SubItems[3].Text), (item.SubItems[5].Text), (fajl.Length / 1073741824m).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), fajl.CreationTime.ToString() });
                     listView1.Items.Add(itemi);
                     itemi.BackColor = Color.FromArgb(180, 220, 240);
                     label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
