@@ -411,7 +411,7 @@ namespace Md5Creator
             pictureBox3.Visible = false;
             label6.Visible = false;
             label7.Visible = false;
-            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
             Shej f = new Shej();
             f.ShowDialog();
             }
@@ -470,7 +470,7 @@ namespace Md5Creator
             pictureBox3.Visible = false;
             label6.Visible = false;
             label7.Visible = false;
-            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
             Shej f = new Shej();
             f.ShowDialog();
             }
@@ -491,7 +491,7 @@ namespace Md5Creator
             if (textBox5.Lines[0] != textBox3.Text)
             {
                 DialogResult result1;
-                result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (result1 == DialogResult.Yes)
                 {
                     this.Text = "Loading, please wait...";
@@ -501,7 +501,7 @@ namespace Md5Creator
                 if (result1 == DialogResult.No)
                 {
                     textBox2.Text = "";
-                    this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+                    this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
                     label4.Text = "Ready";
                     return;
                 }
@@ -519,7 +519,7 @@ namespace Md5Creator
                 if (textBox5.Lines[0] != textBox3.Text)
                 {
                     DialogResult result1;
-                    result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                    result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                     if (result1 == DialogResult.Yes)
                     {
                         this.Text = "Loading, please wait...";
@@ -529,7 +529,7 @@ namespace Md5Creator
                     if (result1 == DialogResult.No)
                     {
                         textBox2.Text = "";
-                        this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+                        this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
                         label4.Text = "Ready";
                         return;
                     }
@@ -547,7 +547,7 @@ namespace Md5Creator
             if (textBox5.Lines[0] != textBox3.Text)
             {
                 DialogResult result1;
-                result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (result1 == DialogResult.Yes)
                 {
                     this.Text = "Loading, please wait...";
@@ -557,7 +557,7 @@ namespace Md5Creator
                 if (result1 == DialogResult.No)
                 {
                     textBox2.Text = "";
-                    this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+                    this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
                     label4.Text = "Ready";
                     return;
                 }
@@ -575,7 +575,7 @@ namespace Md5Creator
             if (textBox5.Lines[0] != textBox3.Text)
             {
                 DialogResult result1;
-                result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0].ToString() + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                result1 = System.Windows.Forms.MessageBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox5.Lines[0] + " |", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (result1 == DialogResult.Yes)
                 {
                     this.Text = "Loading, please wait...";
@@ -585,7 +585,7 @@ namespace Md5Creator
                 if (result1 == DialogResult.No)
                 {
                     textBox2.Text = "";
-                    this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+                    this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
                     label4.Text = "Ready";
                     return;
                 }
@@ -603,7 +603,7 @@ namespace Md5Creator
             provjera();
             progressBarEx2.Value = 100;
             timer7.Stop();
-            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
             label4.Text = "Ready";
             progressBarEx2.Value = 100;
             progressBarEx2.Visible = false;
@@ -1166,20 +1166,19 @@ namespace Md5Creator
         {
             try
             {
-                string source256 = label37.Text + "drive.google.com/uc?export=download&id=FILE_ID_PLACEHOLDER";
                 disable();
                 progressBarEx2.Visible = true;
                 WebClient wc = new WebClient();
                 wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed256);
                 wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged256);
-                wc.DownloadFileAsync(new Uri(source256), Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
+                wc.DownloadFileAsync(new Uri(label37.Text + bazaId), baza);
 
             }
             catch
             {
-                if (File.Exists(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys"))
+                if (File.Exists(baza))
                 {
-                    File.Delete(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
+                    File.Delete(baza);
                     enable();
                     progressBarEx2.Visible = false;
                 }
@@ -1191,24 +1190,24 @@ namespace Md5Creator
         }
         private void Completed256(object sender, AsyncCompletedEventArgs e)
         {
-            if (e.Error != null || new FileInfo(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length == 0)
+            if (e.Error != null || new FileInfo(baza).Length == 0)
             {
-                if (File.Exists(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys"))
+                if (File.Exists(baza))
                 {
-                    File.Delete(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys");
+                    File.Delete(baza);
                 }
                 enable();
                 progressBarEx2.Visible = false;
                 Downloadsha256a();
                 return;
             }
-            if (new FileInfo(Path.GetDirectoryName(@"c:\Windows\System32\") + "/msbd.sys").Length > 0)
+            if (new FileInfo(baza).Length > 0)
             {
                 progressBarEx2.Visible = false;
             }
             enable();
             textBox2.Text = "";
-            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026." + "";
+            this.Text = "Windows and Office Genuine ISO Verifier v.07.2026.";
             label4.Text = "Ready";
         }
     }

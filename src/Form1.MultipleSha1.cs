@@ -372,7 +372,7 @@ namespace Md5Creator
                     
                     // A custom TimeSpan format needs its colons escaped. hh wraps at 24 hours, so
                     // the days are not shown.
-                    remaining = (estimatedRemaining.ToString(@"hh\:mm\:ss"));
+                    remaining = estimatedRemaining.ToString(@"hh\:mm\:ss");
 
                     // Reports are limited to about one every 200 ms so the UI thread is not
                     // flooded. The last block is always reported. The first 50000 bytes are always
@@ -409,11 +409,11 @@ namespace Md5Creator
             if (e.UserState != null)
             {
 
-                string s = (e.UserState.ToString());
+                string s = e.UserState.ToString();
 
                 // The elapsed part comes from the batch stopwatch, not from the worker's own
                 // stopwatch. That is why it keeps counting across files.
-                this.toolStripStatusLabel1.Text = (label11.Text + " " + (stopWatch.Elapsed.Hours.ToString("00") + ":" + stopWatch.Elapsed.Minutes.ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00")) + " | Remaining for current: " + s + " -> ");
+                this.toolStripStatusLabel1.Text = label11.Text + " " + stopWatch.Elapsed.Hours.ToString("00") + ":" + stopWatch.Elapsed.Minutes.ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00") + " | Remaining for current: " + s + " -> ";
             }
         }
 
@@ -878,7 +878,7 @@ namespace Md5Creator
                     // The genuine row joins the hash with textBox1.Lines[1] and shows Lines[0] as
                     // its description. textBox1 must therefore have at least two lines. Otherwise
                     // the indexer throws and the catch leaves the row out.
-                    ListViewItem item = new ListViewItem(new string[] { (this.txtSHA1HashData.Text) + "  " + textBox1.Lines[1], textBox1.Lines[0], textBox26.Text, label36.Text, textBox30.Text, textBox31.Text });
+                    ListViewItem item = new ListViewItem(new string[] { this.txtSHA1HashData.Text + "  " + textBox1.Lines[1], textBox1.Lines[0], textBox26.Text, label36.Text, textBox30.Text, textBox31.Text });
 
 
                     // A hash already in the results list is not added again. Identical files
@@ -896,14 +896,14 @@ namespace Md5Creator
 
                         if (this.radioButton1.Checked == true)
                         {
-                            this.listBox1.Items.Add("SHA1: " + (this.txtSHA1HashData.Text) + "  " + textBox1.Lines[1]);
+                            this.listBox1.Items.Add("SHA1: " + this.txtSHA1HashData.Text + "  " + textBox1.Lines[1]);
                             // The genuine counter is taken from the list's item count, so it
                             // cannot drift from the rows actually recorded.
                             this.label39.Text = this.listBox1.Items.Count.ToString();
                         }
                         if (this.radioButton2.Checked == true)
                         {
-                            this.listBox1.Items.Add("SHA256: " + (this.txtSHA1HashData.Text) + "  " + textBox1.Lines[1]);
+                            this.listBox1.Items.Add("SHA256: " + this.txtSHA1HashData.Text + "  " + textBox1.Lines[1]);
                             this.label39.Text = this.listBox1.Items.Count.ToString();
                         }
                     }
@@ -971,8 +971,6 @@ namespace Md5Creator
 
             else
             {
-                this.FileTextBox.Text = string.Empty;
-
                 this.FileTextBox.Text = string.Empty;
             }
         }

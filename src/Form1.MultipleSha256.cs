@@ -348,7 +348,7 @@ namespace Md5Creator
                 string stateELTime = e.UserState.ToString(); // casted to string
                 // The elapsed part comes from the form-level stopWatch, which covers the whole
                 // run. The remaining part is the worker's estimate for the current file only.
-                toolStripStatusLabel1.Text = label11.Text + " " + stopWatch.Elapsed.Hours.ToString("00") + ":" + stopWatch.Elapsed.Minutes.ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00") + "  | Remaining for current: " + stateELTime + " -> "; ;
+                toolStripStatusLabel1.Text = label11.Text + " " + stopWatch.Elapsed.Hours.ToString("00") + ":" + stopWatch.Elapsed.Minutes.ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00") + "  | Remaining for current: " + stateELTime + " -> ";
             }
 
         }
@@ -384,7 +384,7 @@ namespace Md5Creator
                 sb.AppendFormat("{0:X2}", b);
 
             }
-            txtSHA1HashData.Text = sb.ToString(); ;
+            txtSHA1HashData.Text = sb.ToString();
 
             if (progressBarEx1.Value == 99) 
             { label3.Text = "100"; }

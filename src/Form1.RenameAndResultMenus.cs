@@ -51,13 +51,13 @@ namespace Md5Creator
                 if (column.Text == label45.Text)
                 {
                     label45.Text = string.Format("Total size: {0:0.00} {1}", unitSize, unit);
-                    column.Text = label45.Text.ToString();
+                    column.Text = label45.Text;
                     // An empty list puts the header back to "Size" so it can be matched again once
                     // items are added.
                     if (listView1.Items.Count == 0)
                     {
                         label45.Text = "Size";
-                        column.Text = label45.Text.ToString();
+                        column.Text = label45.Text;
                     }
                 }
             }
@@ -253,7 +253,7 @@ namespace Md5Creator
                         // The display now points at the new path, and the rename fields are
                         // cleared so the same rename cannot run twice.
                         FileTextBox.Text = textBox17.Text + textBox25.Text + textBox10.Text;
-                        textBox4.Text = textBox10.Text.ToString();
+                        textBox4.Text = textBox10.Text;
                         textBox29.Text = "        " + FileTextBox.Text;
                         textBox8.Text = "";
                         textBox9.Text = "";
@@ -331,10 +331,9 @@ namespace Md5Creator
                         sacuvatibekap1();
                         // Column 4 of each selected row takes the new name, so the list matches
                         // the file on disk.
-                        foreach (var PickedItem in listView2.SelectedItems)
+                        foreach (ListViewItem PickedItem in listView2.SelectedItems)
                         {
-                            var PickedOwnItem = PickedItem as ListViewItem;
-                            PickedOwnItem.SubItems[4].Text = textBox10.Text.ToString();
+                            PickedItem.SubItems[4].Text = textBox10.Text;
                         }
                         textBox8.Text = "";
                         textBox9.Text = "";
@@ -458,10 +457,9 @@ namespace Md5Creator
                         {
                             label48.Text = (k + 1).ToString();
                         }
-                        foreach (var PickedItem in listView2.SelectedItems)
+                        foreach (ListViewItem PickedItem in listView2.SelectedItems)
                         {
-                            var PickedOwnItem = PickedItem as ListViewItem;
-                            PickedOwnItem.SubItems[4].Text = textBox10.Text.ToString();
+                            PickedItem.SubItems[4].Text = textBox10.Text;
                         }
                         textBox8.Text = "";
                         textBox9.Text = "";
@@ -496,10 +494,9 @@ namespace Md5Creator
                         File.MoveTo(textBox8.Text + textBox25.Text + textBox10.Text);
                         sacuvatibekap1();
                         label49.Text = "1";
-                        foreach (var PickedItem in listView2.SelectedItems)
+                        foreach (ListViewItem PickedItem in listView2.SelectedItems)
                         {
-                            var PickedOwnItem = PickedItem as ListViewItem;
-                            PickedOwnItem.SubItems[4].Text = textBox10.Text.ToString();
+                            PickedItem.SubItems[4].Text = textBox10.Text;
                         }
                         textBox8.Text = "";
                         textBox9.Text = "";

@@ -496,7 +496,7 @@ namespace Md5Creator
                     textBox27.Text = "";
                     string updtefilestxt = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/files.txt";
                     var itemi = listView2.SelectedItems[0];
-                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name of input file: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text + "");
+                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name of input file: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text);
                     var s = textBox27.Text;
                     // Notepad is started before the file is written, so it may open an old, empty
                     // or missing file depending on timing. The write below truncates the file
@@ -518,7 +518,7 @@ namespace Md5Creator
                     textBox27.Text = "";
                     string updtefilestxt = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/files.txt";
                     var itemi = listView2.SelectedItems[0];
-                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name of input file: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text + "");
+                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name of input file: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text);
                     var s = textBox27.Text;
                     Process.Start("notepad.exe", updtefilestxt);
                     using (StreamWriter writer = new StreamWriter(updtefilestxt))
@@ -549,7 +549,7 @@ namespace Md5Creator
                     // This export labels the name field "Name:", while the double-click export
                     // uses "Name of input file:". Anything that parses these texts must accept
                     // both.
-                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text + "");
+                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA1: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text);
                     var s = textBox27.Text;
                     Process.Start("notepad.exe", updtefilestxt);
                     using (StreamWriter writer = new StreamWriter(updtefilestxt))
@@ -568,7 +568,7 @@ namespace Md5Creator
                     textBox27.Text = "";
                     string updtefilestxt = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/files.txt";
                     var itemi = listView2.SelectedItems[0];
-                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text + "");
+                    textBox27.AppendText("File:" + Environment.NewLine + "Hashes: SHA256: " + itemi.SubItems[0].Text + Environment.NewLine + "Result of verification: " + itemi.SubItems[1].Text + Environment.NewLine + "Path: " + itemi.SubItems[2].Text + Environment.NewLine + "Name: " + itemi.SubItems[4].Text + Environment.NewLine + "Size: " + itemi.SubItems[3].Text);
                     var s = textBox27.Text;
                     Process.Start("notepad.exe", updtefilestxt);
                     using (StreamWriter writer = new StreamWriter(updtefilestxt))
@@ -624,7 +624,7 @@ namespace Md5Creator
                     var itemi = listView1.SelectedItems[0];
                     // Sub-item 4 of the input row is skipped on purpose. The "Created" field is
                     // read from index 5.
-                    textBox27.AppendText("File:" + Environment.NewLine + "Path: " + itemi.SubItems[0].Text + Environment.NewLine + "Name: " + itemi.SubItems[1].Text + Environment.NewLine + "Size: " + itemi.SubItems[2].Text + Environment.NewLine + "Extension: " + itemi.SubItems[3].Text + Environment.NewLine + "Created: " + itemi.SubItems[5].Text + "");
+                    textBox27.AppendText("File:" + Environment.NewLine + "Path: " + itemi.SubItems[0].Text + Environment.NewLine + "Name: " + itemi.SubItems[1].Text + Environment.NewLine + "Size: " + itemi.SubItems[2].Text + Environment.NewLine + "Extension: " + itemi.SubItems[3].Text + Environment.NewLine + "Created: " + itemi.SubItems[5].Text);
                     var s = textBox27.Text;
                     Process.Start("notepad.exe", updtefilestxt);
                     using (StreamWriter writer = new StreamWriter(updtefilestxt))
@@ -668,7 +668,7 @@ namespace Md5Creator
                     int lb3item = listBox3.Items.Count + 1;
                     toolStripStatusLabel2.Text = progressBarEx1.Value + "%";
                     toolStripStatusLabel3.Text = lb3item + " of " + trenutnilistview1 + " files...";
-                    toolStripStatusLabel4.Text = label46.Text.ToString();
+                    toolStripStatusLabel4.Text = label46.Text;
                 }
 
                 if (trlistview1 > 99)
@@ -690,7 +690,7 @@ namespace Md5Creator
                     textBox27.Text = "";
                     string updtefilestxt = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/files.txt";
                     var itemi = listView1.SelectedItems[0];
-                    textBox27.AppendText("File:" + Environment.NewLine + "Path: " + itemi.SubItems[0].Text + Environment.NewLine + "Name: " + itemi.SubItems[1].Text + Environment.NewLine + "Size: " + itemi.SubItems[2].Text + Environment.NewLine + "Extension: " + itemi.SubItems[3].Text + Environment.NewLine + "Created: " + itemi.SubItems[5].Text + "");
+                    textBox27.AppendText("File:" + Environment.NewLine + "Path: " + itemi.SubItems[0].Text + Environment.NewLine + "Name: " + itemi.SubItems[1].Text + Environment.NewLine + "Size: " + itemi.SubItems[2].Text + Environment.NewLine + "Extension: " + itemi.SubItems[3].Text + Environment.NewLine + "Created: " + itemi.SubItems[5].Text);
                     var s = textBox27.Text;
                     Process.Start("notepad.exe", updtefilestxt);
                     using (StreamWriter writer = new StreamWriter(updtefilestxt))
@@ -790,7 +790,7 @@ namespace Md5Creator
                     // time in listView1's column order. This is the same order ListView1_DoubleClick
                     // reads back from indices 0 to 5.
                     FileInfo fajl = new FileInfo(FileTextBox.Text);
-                    ListViewItem itemi = new ListViewItem(new string[] { (item.SubItems[2].Text), (item.SubItems[4].Text), (item.SubItems[3].Text), (item.SubItems[5].Text), (fajl.Length / 1073741824m).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), fajl.CreationTime.ToString() });
+                    ListViewItem itemi = new ListViewItem(new string[] { item.SubItems[2].Text, item.SubItems[4].Text, item.SubItems[3].Text, item.SubItems[5].Text, (fajl.Length / 1073741824m).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), fajl.CreationTime.ToString() });
                     listView1.Items.Add(itemi);
                     itemi.BackColor = Color.FromArgb(180, 220, 240);
                     label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
@@ -840,12 +840,12 @@ namespace Md5Creator
                 // The flag is refreshed before the text boxes change, so it follows the current
                 // selection.
                 slikelv();
-                textBox32.Text = item.SubItems[0].Text.ToString();
-                textBox8.Text = item.SubItems[2].Text.ToString();
-                textBox9.Text = item.SubItems[4].Text.ToString();
-                textBox19.Text = item.SubItems[1].Text.ToString();
-                textBox18.Text = textBox19.Text.ToString();
-                textBox10.Text = textBox19.Text.ToString();
+                textBox32.Text = item.SubItems[0].Text;
+                textBox8.Text = item.SubItems[2].Text;
+                textBox9.Text = item.SubItems[4].Text;
+                textBox19.Text = item.SubItems[1].Text;
+                textBox18.Text = textBox19.Text;
+                textBox10.Text = textBox19.Text;
                 // These returns end the handler early, so the SHA-256 retry, rename-all and
                 // empty-list updates below run only when rename is enabled.
                 if (textBox10.Text == "Hash is not found in base!")

@@ -23,24 +23,19 @@ namespace Md5Creator
         {
             try
             {
-                var badsha256b = label37.Text;
-
-                var url6 = badsha256b +
-                 "drive.google.com/uc?export=download&id=" + "FILE_ID_PLACEHOLDER";
-
                 disable();
                 progressBarEx2.Visible = true;
 
-                var cli6 = new WebClient();
-                cli6.DownloadFileCompleted += Completed256a;
-                cli6.DownloadProgressChanged += ProgressChanged256a;
-                cli6.DownloadFileAsync(new Uri(url6), @Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys");
+                WebClient wc = new WebClient();
+                wc.DownloadFileCompleted += Completed256a;
+                wc.DownloadProgressChanged += ProgressChanged256a;
+                wc.DownloadFileAsync(new Uri(label37.Text + bazaId), baza);
             }
             catch
             {
-                if (File.Exists(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys"))
+                if (File.Exists(baza))
                 {
-                    File.Delete(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys");
+                    File.Delete(baza);
                     enable();
                     progressBarEx2.Visible = false;
                 }
@@ -55,18 +50,18 @@ namespace Md5Creator
 
         private void Completed256a(object sender, AsyncCompletedEventArgs e)
         {
-            if (e.Error != null || new FileInfo(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys").Length == 0)
+            if (e.Error != null || new FileInfo(baza).Length == 0)
             {
-                if (File.Exists(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys"))
+                if (File.Exists(baza))
                 {
-                    File.Delete(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys");
+                    File.Delete(baza);
                 }
                 enable();
                 progressBarEx2.Visible = false;
                 return;
             }
 
-            if (new FileInfo(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys").Length > 0)
+            if (new FileInfo(baza).Length > 0)
             {
                 progressBarEx2.Visible = false;
             }
@@ -100,9 +95,7 @@ namespace Md5Creator
         {
             try
             {
-                var path = @Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys";
-
-                foreach (var number in File.ReadLines(path)
+                foreach (var number in File.ReadLines(baza)
                                          .Select((text, index) => new { text, lineNumber = index + 1 })
                                          .Where(x => x.text == this.txtSHA1HashData.Text))
                 {
@@ -110,9 +103,8 @@ namespace Md5Creator
 
                     if (Int32.TryParse(label51.Text, out int line))
                     {
-                        string IsLineIsEmpty = ReadLine(path, line + 1);
-                        textBox1.Text = IsLineIsEmpty.ToString();
-                        lblTitle6.Text = textBox1.Text.ToString();
+                        textBox1.Text = ReadLine(baza, line + 1);
+                        lblTitle6.Text = textBox1.Text;
                     }
                 }
             }
@@ -123,12 +115,12 @@ namespace Md5Creator
         {
             try
             {
-                foreach (string line in File.ReadLines(@Path.GetDirectoryName("c:\\Windows\\System32\\") + "/msbd.sys"))
+                foreach (string line in File.ReadLines(baza))
                 {
                     if (line.Contains(txtSHA1HashData.Text))
                     {
-                        textBox1.Text = line.ToString();
-                        lblTitle6.Text = textBox1.Text.ToString();
+                        textBox1.Text = line;
+                        lblTitle6.Text = textBox1.Text;
                     }
                 }
 
@@ -197,7 +189,7 @@ namespace Md5Creator
                     {
                         lastReported = elapsedTime.ElapsedMilliseconds;
                         // Set progress.
-                        backgroundWorker2.ReportProgress((int)(fraction * 100), (object)remainingText);
+                        backgroundWorker2.ReportProgress((int)(fraction * 100), remainingText);
                     }
                 }
                 while (len != 0);
