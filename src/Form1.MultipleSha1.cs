@@ -994,7 +994,7 @@ namespace Md5Creator
                 this.newVersionToolStripMenuItem.Enabled = true;
                 this.checkForTheLatestVersionToolStripMenuItem.Enabled = true;
                 this.verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                this.verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+                this.verifyUsingSHA256ToolStripMenuItem.Enabled = true;
                 this.radioButton1.Checked = false;
                 this.radioButton2.Checked = true;
                 this.radioButton1.Visible = true;
@@ -1096,7 +1096,7 @@ namespace Md5Creator
                 this.newVersionToolStripMenuItem.Enabled = false;
                 this.checkForTheLatestVersionToolStripMenuItem.Enabled = false;
                 this.verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                this.verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+                this.verifyUsingSHA256ToolStripMenuItem.Enabled = false;
 
                 this.pictureBox5.Visible = true;
                 this.label39.Visible = true;

@@ -855,7 +855,7 @@ namespace Md5Creator
             }
         }
 
-        private void RemoveDuplicateToolStripMenuItem_Click(object sender, EventArgs e)
+        private void CopySelectedToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -969,7 +969,7 @@ namespace Md5Creator
             {
                 if (listView1.Items.Count == 0)
                 {
-                    removeDuplicateToolStripMenuItem.Enabled = false;
+                    copySelectedToolStripMenuItem.Enabled = false;
                     copyAllToolStripMenuItem.Enabled = false;
                     deleteSelectedToolStripMenuItem.Enabled = false;
                     clearAllToolStripMenuItem.Enabled = false;
@@ -978,7 +978,7 @@ namespace Md5Creator
                 }
                 if (listView1.Items.Count > 0)
                 {
-                    removeDuplicateToolStripMenuItem.Enabled = true;
+                    copySelectedToolStripMenuItem.Enabled = true;
                     copyAllToolStripMenuItem.Enabled = true;
                     deleteSelectedToolStripMenuItem.Enabled = true;
                     clearAllToolStripMenuItem.Enabled = true;

@@ -613,7 +613,7 @@ namespace Md5Creator
                 newVersionToolStripMenuItem.Enabled = false;
                 checkForTheLatestVersionToolStripMenuItem.Enabled = false;
                 verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = false;
 
                 pictureBox5.Visible = true;
 
@@ -721,7 +721,7 @@ namespace Md5Creator
                 newVersionToolStripMenuItem.Enabled = true;
                 checkForTheLatestVersionToolStripMenuItem.Enabled = true;
                 verifyUsingSHA1ToolStripMenuItem.Enabled = true;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = false;
                 radioButton1.Checked = false;
                 radioButton2.Checked = true;
                 radioButton1.Visible = true;
@@ -807,7 +807,7 @@ namespace Md5Creator
             GenerateHashButton1.Visible = false;
             GenerateHashButton1.Enabled = false;
             verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = true;
             radioButton1.Checked = true;
             radioButton2.Checked = false;
             label2.Text = "SHA-1";
@@ -840,7 +840,7 @@ namespace Md5Creator
         /// <summary>
         /// Mirror of the SHA-1 switch for SHA-256.
         /// </summary>
-        void VerifyUsingSHA1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        void VerifyUsingSHA256ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             textBox28.Text = "";
             txtSHA1HashData.Text = "";
@@ -849,7 +849,7 @@ namespace Md5Creator
             GenerateHashButton1.Visible = true;
             GenerateHashButton1.Enabled = true;
             verifyUsingSHA1ToolStripMenuItem.Enabled = true;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = false;
             radioButton1.Checked = false;
             radioButton2.Checked = true;
             label2.Text = "SHA-256";

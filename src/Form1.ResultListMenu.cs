@@ -14,7 +14,7 @@ namespace Md5Creator
 {
     public partial class Form1 : Form
     {
-        private void CopyAllHashesToolStripMenuItem1_Click(object sender, System.EventArgs e)
+        private void CopyGenuineHashesToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -156,7 +156,7 @@ namespace Md5Creator
             {
             }
         }
-        private void CopyAllContentToolStripMenuItem_Click(object sender, EventArgs e)
+        private void CopyGenuineContentToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (listBox1.Items.Count == 0)
             {
@@ -176,7 +176,7 @@ namespace Md5Creator
                 listView2.SelectedIndices.Clear();
             }
         }
-        private void CopyAllHashesToolStripMenuItem2_Click(object sender, System.EventArgs e)
+        private void CopyNotFoundHashesToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -208,7 +208,7 @@ namespace Md5Creator
                 MessageBox.Show(ex.Message);
             }
         }
-        private void CopyAllContentToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void CopyNotFoundContentToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (listBox2.Items.Count == 0)
             {
@@ -340,10 +340,10 @@ namespace Md5Creator
                     copySelectedResultToolStripMenuItem.Enabled = false;
                     copyAllResultToolStripMenuItem.Enabled = false;
                     copyAllTableToolStripMenuItem.Enabled = false;
-                    copyAllHashesToolStripMenuItem1.Enabled = false;
-                    copyAllContentToolStripMenuItem.Enabled = false;
-                    copyAllHashesToolStripMenuItem2.Enabled = false;
-                    copyAllContentToolStripMenuItem1.Enabled = false;
+                    copyGenuineHashesToolStripMenuItem.Enabled = false;
+                    copyGenuineContentToolStripMenuItem.Enabled = false;
+                    copyNotFoundHashesToolStripMenuItem.Enabled = false;
+                    copyNotFoundContentToolStripMenuItem.Enabled = false;
                     openFileLocationToolStripMenuItem1.Enabled = false;
                     clearAllItemsToolStripMenuItem.Enabled = false;
                     openSelectedInNotepadToolStripMenuItem.Enabled = false;
@@ -367,13 +367,13 @@ namespace Md5Creator
                 // nothing in the matching list to copy.
                 if (listView2.Items.Count > 0 & label39.Text == "0")
                 {
-                    copyAllHashesToolStripMenuItem1.Enabled = false;
-                    copyAllContentToolStripMenuItem.Enabled = false;
+                    copyGenuineHashesToolStripMenuItem.Enabled = false;
+                    copyGenuineContentToolStripMenuItem.Enabled = false;
                 }
                 if (listView2.Items.Count > 0 & label40.Text == "0")
                 {
-                    copyAllHashesToolStripMenuItem2.Enabled = false;
-                    copyAllContentToolStripMenuItem1.Enabled = false;
+                    copyNotFoundHashesToolStripMenuItem.Enabled = false;
+                    copyNotFoundContentToolStripMenuItem.Enabled = false;
                 }
 
                 // The blanket enable comes after the label39/label40 disables, so the later "!= 0"
@@ -395,13 +395,13 @@ namespace Md5Creator
 
                 if (listView2.Items.Count > 0 & label39.Text != "0")
                 {
-                    copyAllHashesToolStripMenuItem1.Enabled = true;
-                    copyAllContentToolStripMenuItem.Enabled = true;
+                    copyGenuineHashesToolStripMenuItem.Enabled = true;
+                    copyGenuineContentToolStripMenuItem.Enabled = true;
                 }
                 if (listView2.Items.Count > 0 & label40.Text != "0")
                 {
-                    copyAllHashesToolStripMenuItem2.Enabled = true;
-                    copyAllContentToolStripMenuItem1.Enabled = true;
+                    copyNotFoundHashesToolStripMenuItem.Enabled = true;
+                    copyNotFoundContentToolStripMenuItem.Enabled = true;
                 }
 
                 trysha256();

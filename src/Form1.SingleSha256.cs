@@ -776,7 +776,7 @@ namespace Md5Creator
                 GenerateHashButton1.Visible = false;
                 GenerateHashButton1.Enabled = false;
                 verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = true;
                 label2.Text = "SHA-1";
                 verifyiso.Visible = true;
                 verifyISOFileToolStripMenuItem.Visible = false;
@@ -814,7 +814,7 @@ namespace Md5Creator
                 GenerateHashButton1.Visible = true;
                 GenerateHashButton1.Enabled = true;
                 verifyUsingSHA1ToolStripMenuItem.Enabled = true;
-                verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+                verifyUsingSHA256ToolStripMenuItem.Enabled = false;
                 label2.Text = "SHA-256";
                 verifyiso.Visible = false;
                 verifyISOFileToolStripMenuItem.Visible = true;

@@ -142,8 +142,8 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Queue(app);
                 app.Open("contextMenuStrip2");
                 Assert.True(app.Get<ToolStripMenuItem>("copyAllTableToolStripMenuItem").Enabled);
-                Assert.False(app.Get<ToolStripMenuItem>("copyAllHashesToolStripMenuItem1").Enabled);
-                Assert.True(app.Get<ToolStripMenuItem>("copyAllHashesToolStripMenuItem2").Enabled);
+                Assert.False(app.Get<ToolStripMenuItem>("copyGenuineHashesToolStripMenuItem").Enabled);
+                Assert.True(app.Get<ToolStripMenuItem>("copyNotFoundHashesToolStripMenuItem").Enabled);
                 app.Get<ContextMenuStrip>("contextMenuStrip2").Close();
 
                 app.Click("copyAllTableToolStripMenuItem");
@@ -166,14 +166,14 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Queue(app);
                 var rows = app.Get<ListView>("listView2").Items;
                 rows[1].Selected = true;
-                app.Click("copyAllContentToolStripMenuItem");
+                app.Click("copyGenuineContentToolStripMenuItem");
                 Assert.Contains("genuine1.iso", Clipboard.GetText());
                 Assert.DoesNotContain("unknown.iso", Clipboard.GetText());
 
                 Add(app, app.File1("genuine2.iso", "x"));
                 Queue(app);
                 rows[2].Selected = true;
-                app.Click("copyAllContentToolStripMenuItem1");
+                app.Click("copyNotFoundContentToolStripMenuItem");
                 Assert.Contains("unknown.iso", Clipboard.GetText());
                 Assert.DoesNotContain("genuine2.iso", Clipboard.GetText());
             });
