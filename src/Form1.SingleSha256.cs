@@ -99,13 +99,8 @@ namespace Md5Creator
                                          .Select((text, index) => new { text, lineNumber = index + 1 })
                                          .Where(x => x.text == this.txtSHA1HashData.Text))
                 {
-                    label51.Text = number.lineNumber.ToString();
-
-                    if (Int32.TryParse(label51.Text, out int line))
-                    {
-                        textBox1.Text = ReadLine(baza, line + 1);
-                        lblTitle6.Text = textBox1.Text;
-                    }
+                    textBox1.Text = ReadLine(baza, number.lineNumber + 1);
+                    lblTitle6.Text = textBox1.Text;
                 }
             }
             catch { /*ignored*/ }
