@@ -198,7 +198,7 @@ namespace Md5Creator
                         sb.Append(item.ToString());
                         sb.AppendLine();
                     }
-                    // Same trim as the SHA-1 list.
+                    // Same trim as the genuine list.
                     sb.Remove(sb.Length - Environment.NewLine.Length, Environment.NewLine.Length);
                     Clipboard.SetData(DataFormats.Text, sb.ToString());
                 }
