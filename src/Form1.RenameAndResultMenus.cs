@@ -74,24 +74,24 @@ namespace Md5Creator
             {
                 // trenutnaVrednost - current value
                 // ukupnaVrednost - total value
-                int trenutnaVrednost, ukupnaVrednost, ukupnoFurova, trenutnoFurova;
-                int ukupnoFurova1;
+                int trenutnaVrednost, ukupnaVrednost, udioFajla, maksimum;
+                int brojFajlova;
                 if (int.TryParse(textBox34.Text, out trenutnaVrednost) && int.TryParse(textBox35.Text, out ukupnaVrednost))
                 {
-                    ukupnoFurova1 = listView1.Items.Count + listView2.Items.Count;
+                    brojFajlova = listView1.Items.Count + listView2.Items.Count;
 
                     // For up to 99 files the bar is scaled so each file takes an equal integer
                     // share of 99. Example: 4 files give 99 / 4 = 24 per file, so the maximum is
                     // 96 and dodatakA is 4.
-                    if (ukupnoFurova1 <= 99)
+                    if (brojFajlova <= 99)
                     {
-                        ukupnoFurova = 99 / ukupnaVrednost;
-                        trenutnoFurova = (ukupnaVrednost * ukupnoFurova);
-                        int dodatakA = 100 - trenutnoFurova;
-                        toolStripProgressBar2.ProgressBarExControl.Maximum = (trenutnoFurova);
+                        udioFajla = 99 / ukupnaVrednost;
+                        maksimum = ukupnaVrednost * udioFajla;
+                        int dodatakA = 100 - maksimum;
+                        toolStripProgressBar2.ProgressBarExControl.Maximum = maksimum;
                         // Adds the current item's own progress, scaled to its share, to the value
                         // reached when the previous item ended.
-                        toolStripProgressBar2.Value = trenutnaVrednost + progressBarEx1.Value * ukupnoFurova / 100;
+                        toolStripProgressBar2.Value = trenutnaVrednost + progressBarEx1.Value * udioFajla / 100;
                         label46.Text = toolStripProgressBar2.Value.ToString() + "%";
                         // From 30 upward the shown percentage adds back the share lost to integer
                         // division, so a full run can read 100%. In the 4-file example that is 96
@@ -103,7 +103,7 @@ namespace Md5Creator
                     }
                     // Above 99 files the bar simply counts items. The + 1 shows the item in
                     // progress as already started.
-                    if (ukupnoFurova1 > 99)
+                    if (brojFajlova > 99)
                     {
                         toolStripProgressBar2.ProgressBarExControl.Maximum = ukupnaVrednost;
                         toolStripProgressBar2.Value = trenutnaVrednost + 1;
@@ -1253,14 +1253,14 @@ namespace Md5Creator
         {
             try
             {
-                string substring = "https://www.google.co.in/search?q=";
+                string googleSearch = "https://www.google.co.in/search?q=";
                 if (radioButton1.Checked)
                 {
-                    Process.Start(substring + Uri.EscapeDataString(textBox1.Lines[1].Replace("SHA256: ", "")));
+                    Process.Start(googleSearch + Uri.EscapeDataString(textBox1.Lines[1].Replace("SHA256: ", "")));
                 }
                 if (radioButton2.Checked)
                 {
-                    Process.Start(substring + Uri.EscapeDataString(textBox1.Lines[1].Replace("SHA1: ", "")));
+                    Process.Start(googleSearch + Uri.EscapeDataString(textBox1.Lines[1].Replace("SHA1: ", "")));
                 }
             }
             catch { }
