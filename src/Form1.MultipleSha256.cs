@@ -301,9 +301,9 @@ namespace Md5Creator
                             long remainingTicks = (long)(elapsedTicks / progress) - elapsedTicks;
                             // Rounding near completion can make the estimate slightly negative, so
                             // it is clamped to zero.
-                            if (remainingTicks < 0L)
+                            if (remainingTicks < 0)
                             {
-                                remainingTicks = 0L;
+                                remainingTicks = 0;
                             }
                             ETA = TimeSpan.FromTicks(remainingTicks);
                         }

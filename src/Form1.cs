@@ -353,7 +353,7 @@ namespace Md5Creator
 
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            long totalRead = 0L;
+            long totalRead = 0;
             using (Stream stream = File.OpenRead((string)e.Argument))
             using (HashAlgorithm sha1 = SHA1.Create())
             {
@@ -361,7 +361,7 @@ namespace Md5Creator
                 byte[] buffer = new byte[4096];
                 Stopwatch elapsed = new Stopwatch();
                 elapsed.Start();
-                long lastReport = 0L;
+                long lastReport = 0;
 
                 int bytesRead = stream.Read(buffer, 0, buffer.Length);
                 totalRead += bytesRead;
@@ -385,20 +385,20 @@ namespace Md5Creator
                     else
                         sha1.TransformBlock(previousBuffer, 0, previousRead, previousBuffer, 0);
 
-                    double fraction = length > 0L ? (double)totalRead / (double)length : 1d;
+                    double fraction = length > 0 ? (double)totalRead / length : 1;
                     TimeSpan remaining = TimeSpan.Zero;
-                    if (fraction > 0d)
+                    if (fraction > 0)
                     {
                         long ticks = elapsed.Elapsed.Ticks;
                         long left = (long)(ticks / fraction) - ticks;
-                        remaining = TimeSpan.FromTicks(left < 0L ? 0L : left);
+                        remaining = TimeSpan.FromTicks(left < 0 ? 0 : left);
                     }
                     string status = string.Format("{0:hh\\:mm\\:ss} remaining", remaining);
 
-                    if (elapsed.ElapsedMilliseconds > lastReport + 200L || bytesRead == 0 || totalRead < 50000L)
+                    if (elapsed.ElapsedMilliseconds > lastReport + 200 || bytesRead == 0 || totalRead < 50000)
                     {
                         lastReport = elapsed.ElapsedMilliseconds;
-                        BackgroundWorker.ReportProgress((int)(fraction * 100d), status);
+                        BackgroundWorker.ReportProgress((int)(fraction * 100), status);
                     }
                 } while (bytesRead != 0);
 
